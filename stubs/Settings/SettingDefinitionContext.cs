@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Volo.Abp.Settings;
 
-public record SettingDefinition(string Name, string? DefaultValue = null);
+public record SettingDefinition(string Name);
 
 public interface ISettingDefinitionContext
 {
