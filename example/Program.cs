@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 using Microsoft.Extensions.DependencyInjection;
 using Sylavex.WaterSupervision;
 using Sylavex.WaterSupervision.Locations;
@@ -7,8 +6,6 @@ using Sylavex.WaterSupervision.Supervisions;
 using Sylavex.WaterSupervision.WhiteLists;
 using Volo.Abp;
 using Volo.Abp.Settings;
-
-CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
 
 using var application = AbpApplicationFactory.Create<WaterSupervisionDomainModule>();
 application.Initialize();

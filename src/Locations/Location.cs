@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Timers;
 using Sylavex.WaterSupervision.commons;
 using Volo.Abp.Domain.Entities.Auditing;
@@ -63,9 +64,7 @@ namespace Sylavex.WaterSupervision.Locations
         {
             get
             {
-                // ToString() uses the current culture, so under a culture with a comma decimal
-                // separator the numbers themselves contain commas inside the brackets.
-                return "[" + Lng.ToString() + "," + Lat.ToString() + "]";
+                return "[" + Lng.ToString(CultureInfo.InvariantCulture) + "," + Lat.ToString(CultureInfo.InvariantCulture) + "]";
             }
         }
         /// <summary>

@@ -13,7 +13,9 @@ public class LocationRiskSourceTests
     [Fact]
     public void Location_takes_tenant_before_id_and_longitude_first()
     {
-        CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+        var commaDecimal = (CultureInfo)CultureInfo.InvariantCulture.Clone();
+        commaDecimal.NumberFormat.NumberDecimalSeparator = ",";
+        CultureInfo.CurrentCulture = commaDecimal;
         var tenant = Guid.NewGuid();
         var id = Guid.NewGuid();
         var location = new Location(tenant, id, "DD-1", "Pump", null, "S1", "East", "", "Site", "Open",
